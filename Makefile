@@ -1,7 +1,7 @@
 Example.exe: example/Example.cs Delta.dll
 	mcs -r:Delta.dll -out:$@ $<
 
-Delta.dll: */src/*.cs
+Delta.dll: DeltaNative/*.cs Delta/*.cs
 	mcs -t:library -out:$@ $^
 
 test: Example.exe
